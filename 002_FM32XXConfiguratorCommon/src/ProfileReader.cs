@@ -25,7 +25,7 @@ namespace FM32XXConfigurator.Common
 			_xmlReaderSettings = new XmlReaderSettings();
 			_xmlReaderSettings.Schemas.Add(null, ProfileSchema);
 			_xmlReaderSettings.ValidationType = ValidationType.Schema;
-			// Warnings also set the flag, so a warning alone makes the file FileNotValid.
+			// Warnings also set the flag, so a warning alone makes the file FileNotRecognized.
 			_xmlReaderSettings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
 			// With a handler attached, schema violations are reported here instead of throwing.
 			// XML that is not well-formed still throws XmlException out of ReadFile.
@@ -65,14 +65,14 @@ namespace FM32XXConfigurator.Common
 			}
 
 			// The whole file is read before this check, so Profile holds the loaded data even when
-			// FileNotValid is returned.
+			// FileNotRecognized is returned.
 			if (_validationEvent == true)
 			{
-				return ProfileReaderResult.FileNotValid;
+				return ProfileReaderResult.FileNotRecognized;
 			}
 			else
 			{
-				return _profile.HasData ? ProfileReaderResult.FileOk : ProfileReaderResult.EmptyFile;
+				return _profile.HasData ? ProfileReaderResult.Succesfull : ProfileReaderResult.DataEmpty;
 			}
 		}
 

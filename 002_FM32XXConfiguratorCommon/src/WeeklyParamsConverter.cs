@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data;
 using System.Collections.ObjectModel;
-using TCoreLib;
 
 namespace FM32XXConfigurator.Common
 {

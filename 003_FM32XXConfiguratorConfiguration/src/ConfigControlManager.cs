@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Reflection;
-using Jalterex.Logging;
+using Teltonika.Logging;
 
 namespace FM32XXConfigurator.Configuration
 {

@@ -1,12 +1,12 @@
 namespace FM32XXConfigurator.Configuration
 {
     /// <summary>
-    /// Where the current profile came from; NotLoaded means there is none yet.
+    /// Where the current profile came from; NoSource means there is none yet.
     /// </summary>
     public enum ProfileSourceType
     {
-        NotLoaded,
-        Device,
+        NoSource,
+        Flash,
         File
     }
 
