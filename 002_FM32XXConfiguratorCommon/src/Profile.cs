@@ -1,7 +1,209 @@
+#pragma warning disable 1591
+
 namespace FM32XXConfigurator.Common {
     
     
     public partial class Profile : global::System.Data.DataSet {
+
+        private ProfileDataTable tableProfile;
+        private SysDataTable tableSys;
+        private GpsDataTable tableGps;
+        private GeofenceDataTable tableGeofence;
+        private FrameDataTable tableFrame;
+        private GsmDataTable tableGsm;
+        private GprsDataTable tableGprs;
+        private SmsDataTable tableSms;
+        private SecurenumDataTable tableSecurenum;
+        private OperatorDataTable tableOperator;
+        private OperatorCodeDataTable tableOperatorCode;
+        private IODataTable tableIO;
+        private ServerNumDataTable tableServerNum;
+        private SendWeekDayDataTable tableSendWeekDay;
+        private SendDayTimeDataTable tableSendDayTime;
+        private SmsWeekDayDataTable tableSmsWeekDay;
+        private SmsDayTimeDataTable tableSmsDayTime;
+        private SendDayTimeUnusedDataTable tableSendDayTimeUnused;
+        private SmsDayTimeUnusedDataTable tableSmsDayTimeUnused;
+        private GeofenceFrame_HlpDataTable tableGeofenceFrame_Hlp;
+
+        private global::System.Data.DataRelation relationFK_Profile_Sys;
+        private global::System.Data.DataRelation relationFK_Profile_Gps;
+        private global::System.Data.DataRelation relationFK_Profile_Geofence;
+        private global::System.Data.DataRelation relationFK_Geofence_Frame;
+        private global::System.Data.DataRelation relationFK_Profile_Gsm;
+        private global::System.Data.DataRelation relationFK_Profile_Gprs;
+        private global::System.Data.DataRelation relationFK_Profile_Sms;
+        private global::System.Data.DataRelation relationFK_ServerNum_Securenum;
+        private global::System.Data.DataRelation relationFK_Profile_Operator;
+        private global::System.Data.DataRelation relationFK_Operator_OperatorCode;
+        private global::System.Data.DataRelation relationFK_Profile_IO;
+        private global::System.Data.DataRelation relationFK_Profile_ServerNum;
+        private global::System.Data.DataRelation relationFK_Operator_SendWeekDay;
+        private global::System.Data.DataRelation relationFK_Operator_SendDayTime;
+        private global::System.Data.DataRelation relationFK_Operator_SmsWeekDay;
+        private global::System.Data.DataRelation relationFK_Operator_SmsDayTime;
+        private global::System.Data.DataRelation relationFK_Operator_SendDayTimeUnused;
+        private global::System.Data.DataRelation relationFK_Operator_SmsDayTimeUnused;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public Profile() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ProfileDataTable _Profile {
+            get {
+                return this.tableProfile;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SysDataTable Sys {
+            get {
+                return this.tableSys;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GpsDataTable Gps {
+            get {
+                return this.tableGps;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GeofenceDataTable Geofence {
+            get {
+                return this.tableGeofence;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public FrameDataTable Frame {
+            get {
+                return this.tableFrame;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GsmDataTable Gsm {
+            get {
+                return this.tableGsm;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GprsDataTable Gprs {
+            get {
+                return this.tableGprs;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SmsDataTable Sms {
+            get {
+                return this.tableSms;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SecurenumDataTable Securenum {
+            get {
+                return this.tableSecurenum;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public OperatorDataTable Operator {
+            get {
+                return this.tableOperator;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public OperatorCodeDataTable OperatorCode {
+            get {
+                return this.tableOperatorCode;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public IODataTable IO {
+            get {
+                return this.tableIO;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ServerNumDataTable ServerNum {
+            get {
+                return this.tableServerNum;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SendWeekDayDataTable SendWeekDay {
+            get {
+                return this.tableSendWeekDay;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SendDayTimeDataTable SendDayTime {
+            get {
+                return this.tableSendDayTime;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SmsWeekDayDataTable SmsWeekDay {
+            get {
+                return this.tableSmsWeekDay;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SmsDayTimeDataTable SmsDayTime {
+            get {
+                return this.tableSmsDayTime;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SendDayTimeUnusedDataTable SendDayTimeUnused {
+            get {
+                return this.tableSendDayTimeUnused;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SmsDayTimeUnusedDataTable SmsDayTimeUnused {
+            get {
+                return this.tableSmsDayTimeUnused;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GeofenceFrame_HlpDataTable GeofenceFrame_Hlp {
+            get {
+                return this.tableGeofenceFrame_Hlp;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            Profile cln = ((Profile)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -486,6 +688,581 @@ namespace FM32XXConfigurator.Common {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private bool ShouldSerializeGprs() {
             return false;
+        }
+
+        /// <summary>
+        /// True when the set holds a Profile row; a file or read that filled no row leaves it false.
+        /// </summary>
+        public bool HasData {
+            get {
+                return (this.tableProfile != null) && (this.tableProfile.Rows.Count > 0);
+            }
+        }
+
+        /// <summary>
+        /// Compares every value of every table row by row with the same table of other. Each differing
+        /// value, and each table whose row count differs, adds one line to differences.
+        /// </summary>
+        public bool Equals_ShowsError(Profile other, ref string differences) {
+            bool equal = true;
+            foreach (global::System.Data.DataTable table in this.Tables) {
+                global::System.Data.DataTable otherTable = other.Tables[table.TableName];
+                if ((table.Rows.Count != otherTable.Rows.Count)) {
+                    equal = false;
+                    differences += string.Format(global::System.Globalization.CultureInfo.InvariantCulture, "{0}: {1} rows / {2} rows\n", table.TableName, table.Rows.Count, otherTable.Rows.Count);
+                }
+                for (int i = 0; (i < global::System.Math.Min(table.Rows.Count, otherTable.Rows.Count)); i++) {
+                    foreach (global::System.Data.DataColumn column in table.Columns) {
+                        object value = table.Rows[i][column.ColumnName];
+                        object otherValue = otherTable.Rows[i][column.ColumnName];
+                        if ((object.Equals(value, otherValue) == false)) {
+                            equal = false;
+                            differences += string.Format(global::System.Globalization.CultureInfo.InvariantCulture, "{0}, row {1}, {2}: {3} / {4}\n", table.TableName, i, column.ColumnName, value, otherValue);
+                        }
+                    }
+                }
+            }
+            return equal;
+        }
+
+        private static global::System.Data.DataColumn AddColumn(global::System.Data.DataTable table, string columnName, global::System.Type dataType) {
+            global::System.Data.DataColumn column = new global::System.Data.DataColumn(columnName, dataType, null, global::System.Data.MappingType.Element);
+            table.Columns.Add(column);
+            return column;
+        }
+
+        public partial class ProfileDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnProfileId;
+
+            public ProfileDataTable() { this.TableName = "Profile"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { ProfileDataTable cln = ((ProfileDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new ProfileDataTable(); }
+
+            internal void InitVars() {
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnProfileId };
+            }
+        }
+
+        public partial class SysDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnProfileId;
+
+            public SysDataTable() { this.TableName = "Sys"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SysDataTable cln = ((SysDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SysDataTable(); }
+
+            internal void InitVars() {
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "SleepMode", typeof(byte));
+                AddColumn(this, "StaticNavigation", typeof(byte));
+                AddColumn(this, "AnalogInputRange", typeof(byte));
+            }
+        }
+
+        public partial class GpsDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnProfileId;
+
+            public GpsDataTable() { this.TableName = "Gps"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { GpsDataTable cln = ((GpsDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new GpsDataTable(); }
+
+            internal void InitVars() {
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "MinPeriod", typeof(int));
+                AddColumn(this, "MinDistance", typeof(int));
+                AddColumn(this, "MinAngle", typeof(int));
+                AddColumn(this, "MinSavedRecords", typeof(int));
+            }
+        }
+
+        public partial class GeofenceDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnGeofenceId;
+            private global::System.Data.DataColumn columnProfileId;
+
+            public GeofenceDataTable() { this.TableName = "Geofence"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn GeofenceIdColumn { get { return this.columnGeofenceId; } }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { GeofenceDataTable cln = ((GeofenceDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new GeofenceDataTable(); }
+
+            internal void InitVars() {
+                this.columnGeofenceId = base.Columns["GeofenceId"];
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnGeofenceId = AddColumn(this, "GeofenceId", typeof(int));
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "FrameBorderSize", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnGeofenceId };
+            }
+        }
+
+        public partial class FrameDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnFrameId;
+            private global::System.Data.DataColumn columnGeofenceId;
+
+            public FrameDataTable() { this.TableName = "Frame"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn GeofenceIdColumn { get { return this.columnGeofenceId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { FrameDataTable cln = ((FrameDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new FrameDataTable(); }
+
+            internal void InitVars() {
+                this.columnFrameId = base.Columns["FrameId"];
+                this.columnGeofenceId = base.Columns["GeofenceId"];
+            }
+
+            private void InitClass() {
+                this.columnFrameId = AddColumn(this, "FrameId", typeof(int));
+                this.columnGeofenceId = AddColumn(this, "GeofenceId", typeof(int));
+                AddColumn(this, "FrameType", typeof(byte));
+                AddColumn(this, "X1", typeof(double));
+                AddColumn(this, "Y1", typeof(double));
+                AddColumn(this, "X2", typeof(double));
+                AddColumn(this, "Y2", typeof(double));
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnFrameId };
+            }
+        }
+
+        public partial class GsmDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnProfileId;
+
+            public GsmDataTable() { this.TableName = "Gsm"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { GsmDataTable cln = ((GsmDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new GsmDataTable(); }
+
+            internal void InitVars() {
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "SmsLogin", typeof(string));
+                AddColumn(this, "SmsPassword", typeof(string));
+            }
+        }
+
+        public partial class GprsDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnProfileId;
+
+            public GprsDataTable() { this.TableName = "Gprs"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { GprsDataTable cln = ((GprsDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new GprsDataTable(); }
+
+            internal void InitVars() {
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "Enable", typeof(byte));
+                AddColumn(this, "Apn", typeof(string));
+                AddColumn(this, "ApnUser", typeof(string));
+                AddColumn(this, "ApnPassword", typeof(string));
+                AddColumn(this, "Domain", typeof(string));
+                AddColumn(this, "Port", typeof(int));
+                AddColumn(this, "Protocol", typeof(byte));
+            }
+        }
+
+        public partial class SmsDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnProfileId;
+
+            public SmsDataTable() { this.TableName = "Sms"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SmsDataTable cln = ((SmsDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SmsDataTable(); }
+
+            internal void InitVars() {
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "DataSending", typeof(byte));
+            }
+        }
+
+        public partial class SecurenumDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnSecurenumId;
+            private global::System.Data.DataColumn columnServerNumId;
+
+            public SecurenumDataTable() { this.TableName = "Securenum"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ServerNumIdColumn { get { return this.columnServerNumId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SecurenumDataTable cln = ((SecurenumDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SecurenumDataTable(); }
+
+            internal void InitVars() {
+                this.columnSecurenumId = base.Columns["SecurenumId"];
+                this.columnServerNumId = base.Columns["ServerNumId"];
+            }
+
+            private void InitClass() {
+                this.columnSecurenumId = AddColumn(this, "SecurenumId", typeof(int));
+                this.columnServerNumId = AddColumn(this, "ServerNumId", typeof(int));
+                AddColumn(this, "Min", typeof(int));
+                AddColumn(this, "Max", typeof(int));
+                AddColumn(this, "PhoneNumber", typeof(string));
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnSecurenumId };
+            }
+        }
+
+        public partial class OperatorDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnOperatorId;
+            private global::System.Data.DataColumn columnProfileId;
+
+            public OperatorDataTable() { this.TableName = "Operator"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn OperatorIdColumn { get { return this.columnOperatorId; } }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { OperatorDataTable cln = ((OperatorDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new OperatorDataTable(); }
+
+            internal void InitVars() {
+                this.columnOperatorId = base.Columns["OperatorId"];
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnOperatorId = AddColumn(this, "OperatorId", typeof(int));
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "SendPeriod", typeof(int));
+                AddColumn(this, "TimeStep", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnOperatorId };
+            }
+        }
+
+        public partial class OperatorCodeDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnOperatorCodeId;
+            private global::System.Data.DataColumn columnOperatorId;
+
+            public OperatorCodeDataTable() { this.TableName = "OperatorCode"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn OperatorIdColumn { get { return this.columnOperatorId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { OperatorCodeDataTable cln = ((OperatorCodeDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new OperatorCodeDataTable(); }
+
+            internal void InitVars() {
+                this.columnOperatorCodeId = base.Columns["OperatorCodeId"];
+                this.columnOperatorId = base.Columns["OperatorId"];
+            }
+
+            private void InitClass() {
+                this.columnOperatorCodeId = AddColumn(this, "OperatorCodeId", typeof(int));
+                this.columnOperatorId = AddColumn(this, "OperatorId", typeof(int));
+                AddColumn(this, "Code", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnOperatorCodeId };
+            }
+        }
+
+        public partial class IODataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnIOId;
+            private global::System.Data.DataColumn columnProfileId;
+
+            public IODataTable() { this.TableName = "IO"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { IODataTable cln = ((IODataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new IODataTable(); }
+
+            internal void InitVars() {
+                this.columnIOId = base.Columns["IOId"];
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnIOId = AddColumn(this, "IOId", typeof(int));
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "Enable", typeof(byte));
+                AddColumn(this, "Priority", typeof(byte));
+                AddColumn(this, "HighLevel", typeof(int));
+                AddColumn(this, "LowLevel", typeof(int));
+                AddColumn(this, "Operand", typeof(byte));
+                AddColumn(this, "AvgCounter", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnIOId };
+            }
+        }
+
+        public partial class ServerNumDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnServerNumId;
+            private global::System.Data.DataColumn columnProfileId;
+
+            public ServerNumDataTable() { this.TableName = "ServerNum"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn ServerNumIdColumn { get { return this.columnServerNumId; } }
+
+            public global::System.Data.DataColumn ProfileIdColumn { get { return this.columnProfileId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { ServerNumDataTable cln = ((ServerNumDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new ServerNumDataTable(); }
+
+            internal void InitVars() {
+                this.columnServerNumId = base.Columns["ServerNumId"];
+                this.columnProfileId = base.Columns["ProfileId"];
+            }
+
+            private void InitClass() {
+                this.columnServerNumId = AddColumn(this, "ServerNumId", typeof(int));
+                this.columnProfileId = AddColumn(this, "ProfileId", typeof(int));
+                AddColumn(this, "PhoneNumber", typeof(string));
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnServerNumId };
+            }
+        }
+
+        public partial class SendWeekDayDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnOperatorId;
+
+            public SendWeekDayDataTable() { this.TableName = "SendWeekDay"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn OperatorIdColumn { get { return this.columnOperatorId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SendWeekDayDataTable cln = ((SendWeekDayDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SendWeekDayDataTable(); }
+
+            internal void InitVars() {
+                this.columnOperatorId = base.Columns["OperatorId"];
+            }
+
+            private void InitClass() {
+                this.columnOperatorId = AddColumn(this, "OperatorId", typeof(int));
+                AddColumn(this, "SendWDay", typeof(byte));
+            }
+        }
+
+        public partial class SendDayTimeDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnOperatorId;
+
+            public SendDayTimeDataTable() { this.TableName = "SendDayTime"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn OperatorIdColumn { get { return this.columnOperatorId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SendDayTimeDataTable cln = ((SendDayTimeDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SendDayTimeDataTable(); }
+
+            internal void InitVars() {
+                this.columnOperatorId = base.Columns["OperatorId"];
+            }
+
+            private void InitClass() {
+                this.columnOperatorId = AddColumn(this, "OperatorId", typeof(int));
+                AddColumn(this, "SendDTime", typeof(byte));
+            }
+        }
+
+        public partial class SmsWeekDayDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnOperatorId;
+
+            public SmsWeekDayDataTable() { this.TableName = "SmsWeekDay"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn OperatorIdColumn { get { return this.columnOperatorId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SmsWeekDayDataTable cln = ((SmsWeekDayDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SmsWeekDayDataTable(); }
+
+            internal void InitVars() {
+                this.columnOperatorId = base.Columns["OperatorId"];
+            }
+
+            private void InitClass() {
+                this.columnOperatorId = AddColumn(this, "OperatorId", typeof(int));
+                AddColumn(this, "SmsWDay", typeof(byte));
+            }
+        }
+
+        public partial class SmsDayTimeDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnOperatorId;
+
+            public SmsDayTimeDataTable() { this.TableName = "SmsDayTime"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn OperatorIdColumn { get { return this.columnOperatorId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SmsDayTimeDataTable cln = ((SmsDayTimeDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SmsDayTimeDataTable(); }
+
+            internal void InitVars() {
+                this.columnOperatorId = base.Columns["OperatorId"];
+            }
+
+            private void InitClass() {
+                this.columnOperatorId = AddColumn(this, "OperatorId", typeof(int));
+                AddColumn(this, "SmsDTime", typeof(byte));
+            }
+        }
+
+        public partial class SendDayTimeUnusedDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnOperatorId;
+
+            public SendDayTimeUnusedDataTable() { this.TableName = "SendDayTimeUnused"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn OperatorIdColumn { get { return this.columnOperatorId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SendDayTimeUnusedDataTable cln = ((SendDayTimeUnusedDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SendDayTimeUnusedDataTable(); }
+
+            internal void InitVars() {
+                this.columnOperatorId = base.Columns["OperatorId"];
+            }
+
+            private void InitClass() {
+                this.columnOperatorId = AddColumn(this, "OperatorId", typeof(int));
+            }
+        }
+
+        public partial class SmsDayTimeUnusedDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnOperatorId;
+
+            public SmsDayTimeUnusedDataTable() { this.TableName = "SmsDayTimeUnused"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public global::System.Data.DataColumn OperatorIdColumn { get { return this.columnOperatorId; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { SmsDayTimeUnusedDataTable cln = ((SmsDayTimeUnusedDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new SmsDayTimeUnusedDataTable(); }
+
+            internal void InitVars() {
+                this.columnOperatorId = base.Columns["OperatorId"];
+            }
+
+            private void InitClass() {
+                this.columnOperatorId = AddColumn(this, "OperatorId", typeof(int));
+            }
+        }
+
+        public partial class GeofenceFrame_HlpDataTable : global::System.Data.DataTable {
+
+            public GeofenceFrame_HlpDataTable() { this.TableName = "GeofenceFrame_Hlp"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public override global::System.Data.DataTable Clone() { GeofenceFrame_HlpDataTable cln = ((GeofenceFrame_HlpDataTable)(base.Clone())); cln.InitVars(); return cln; }
+
+            protected override global::System.Data.DataTable CreateInstance() { return new GeofenceFrame_HlpDataTable(); }
+
+            internal void InitVars() {
+            }
+
+            private void InitClass() {
+                AddColumn(this, "FrameId", typeof(int));
+                AddColumn(this, "ShapeType", typeof(byte));
+                AddColumn(this, "Priority", typeof(byte));
+                AddColumn(this, "EnterEvent", typeof(byte));
+                AddColumn(this, "ExitEvent", typeof(byte));
+            }
         }
     }
 }
