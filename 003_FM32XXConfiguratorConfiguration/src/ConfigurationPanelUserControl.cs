@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
@@ -80,6 +81,78 @@ namespace FM32XXConfigurator.Configuration
                     e.Value = CurrentValue(binding);
                 }
             };
+
+            // An up-down box puts back its own Value when its text does not parse, so that Value
+            // follows the row (within the box's range, which leaves the row as it is).
+            NumericUpDown upDown = binding.Control as NumericUpDown;
+            if (upDown != null)
+            {
+                binding.Format += delegate(object sender, ConvertEventArgs e)
+                {
+                    if (e.Value != null && e.Value != DBNull.Value)
+                    {
+                        decimal value = Convert.ToDecimal(e.Value, CultureInfo.CurrentCulture);
+                        if (value >= upDown.Minimum && value <= upDown.Maximum)
+                        {
+                            upDown.Value = value;
+                        }
+                    }
+                };
+                binding.ReadValue();
+            }
+        }
+
+        /// <summary>
+        /// Adds a two-column panel of captioned editors to the group box.
+        /// </summary>
+        protected TableLayoutPanel AddRowsPanel()
+        {
+            TableLayoutPanel panel = new TableLayoutPanel();
+            panel.AutoSize = true;
+            panel.CellBorderStyle = TableLayoutPanelCellBorderStyle.Inset;
+            panel.ColumnCount = 2;
+            panel.Location = new System.Drawing.Point(6, 19);
+            mainGroupBox.Controls.Add(panel);
+            return panel;
+        }
+
+        /// <summary>
+        /// Adds a caption and its editor as the next row of the panel.
+        /// </summary>
+        protected static void AddRow(TableLayoutPanel panel, string caption, Control editor, string name)
+        {
+            Label label = new Label();
+            label.Anchor = AnchorStyles.Left;
+            label.AutoSize = true;
+            label.Text = caption;
+            editor.Anchor = AnchorStyles.Left;
+            editor.Name = name;
+            editor.Width = 150;
+            panel.Controls.Add(label, 0, panel.RowCount);
+            panel.Controls.Add(editor, 1, panel.RowCount);
+            panel.RowCount++;
+        }
+
+        /// <summary>
+        /// A drop-down list of byte keys. Each box gets its own wrapper of the choices: boxes on
+        /// one list object in one BindingContext would share a currency manager.
+        /// </summary>
+        protected static ComboBox NewChoiceBox(KeyValuePair<byte, string>[] choices)
+        {
+            ComboBox box = new ComboBox();
+            box.DropDownStyle = ComboBoxStyle.DropDownList;
+            box.DisplayMember = "Value";
+            box.ValueMember = "Key";
+            box.DataSource = Array.AsReadOnly(choices);
+            return box;
+        }
+
+        protected static NumericUpDown NewNumberBox(int minimum, int maximum)
+        {
+            NumericUpDown box = new NumericUpDown();
+            box.Minimum = minimum;
+            box.Maximum = maximum;
+            return box;
         }
 
         private static object CurrentValue(Binding binding)
