@@ -200,7 +200,7 @@ namespace FM32XXConfigurator.Configuration {
             // entries.
             binding.Format += delegate(object sender, ConvertEventArgs e) {
                 byte value = Convert.ToByte(e.Value);
-                e.Value = (value >= 1) ? IOEnableValue.Enabled : IOEnableValue.Disabled;
+                e.Value = (byte)((value >= 1) ? IOEnableValue.Enabled : IOEnableValue.Disabled);
             };
 
             priorityComboBox.DataBindings.Add("SelectedValue", _bindingSource, "Priority");
