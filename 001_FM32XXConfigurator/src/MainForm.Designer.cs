@@ -50,6 +50,8 @@ namespace FM32XXConfigurator
             this.getGlobalParametersToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.getFirmwareToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
+            this.sendFileToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.mainPanel = new System.Windows.Forms.Panel();
             this.navigationListBox = new System.Windows.Forms.ListBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
@@ -118,7 +120,9 @@ namespace FM32XXConfigurator
             this.toolStripSeparator6,
             this.getGlobalParametersToolStripButton,
             this.toolStripSeparator7,
-            this.getFirmwareToolStripButton});
+            this.getFirmwareToolStripButton,
+            this.toolStripSeparator8,
+            this.sendFileToolStripButton});
             this.mainToolStrip.Location = new System.Drawing.Point(0, 24);
             this.mainToolStrip.Name = "mainToolStrip";
             this.mainToolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
@@ -274,6 +278,21 @@ namespace FM32XXConfigurator
             this.getFirmwareToolStripButton.Size = new System.Drawing.Size(109, 22);
             this.getFirmwareToolStripButton.Text = "Get firmvare version";
             this.getFirmwareToolStripButton.Click += new System.EventHandler(this.getFirmwareToolStripButton_Click);
+            // 
+            // toolStripSeparator8
+            // 
+            this.toolStripSeparator8.Name = "toolStripSeparator8";
+            this.toolStripSeparator8.Size = new System.Drawing.Size(6, 25);
+            // 
+            // sendFileToolStripButton
+            // 
+            this.sendFileToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.sendFileToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("sendFileToolStripButton.Image")));
+            this.sendFileToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.sendFileToolStripButton.Name = "sendFileToolStripButton";
+            this.sendFileToolStripButton.Size = new System.Drawing.Size(55, 22);
+            this.sendFileToolStripButton.Text = "Send file";
+            this.sendFileToolStripButton.Click += new System.EventHandler(this.sendFileToolStripButton_Click);
             // 
             // mainPanel
             // 
@@ -521,5 +540,7 @@ namespace FM32XXConfigurator
         private System.Windows.Forms.ToolStripMenuItem saveProfile1ToFlashToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
         private System.Windows.Forms.ToolStripButton getFirmwareToolStripButton;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripButton sendFileToolStripButton;
     }
 }

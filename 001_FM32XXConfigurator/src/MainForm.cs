@@ -121,6 +121,8 @@ namespace FM32XXConfigurator
                 Settings.Default.MainFormWidth,
                 Settings.Default.MainFormHeight);
 
+            // Manual, so the saved location is used rather than a default start position.
+            StartPosition = FormStartPosition.Manual;
             Location = Settings.Default.MainFormLocation;
 
             System.Drawing.Rectangle rectMonitor = SystemInformation.WorkingArea;
@@ -1472,8 +1474,9 @@ namespace FM32XXConfigurator
         /// <param name="e">Event arguments.</param>
         private void MainForm_Resize(object sender, EventArgs e)
         {
-            // Only the normal state is stored, so the saved size is the restore size.
-            if (WindowState == FormWindowState.Normal)
+            // Only the normal state is stored, so the saved size is the restore size. Only once
+            // shown: the autoscaling in InitializeComponent resizes before the saved size is read.
+            if (WindowState == FormWindowState.Normal && Visible)
             {
                 Settings.Default.MainFormWidth = Width;
                 Settings.Default.MainFormHeight = Height;
