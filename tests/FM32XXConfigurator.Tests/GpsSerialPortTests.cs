@@ -106,11 +106,11 @@ namespace FM32XXConfigurator.Tests
         public void ProfileFailingSchemaIsNotSent()
         {
             Profile profile = DefaultProfile();
-            profile.Gprs.Rows[0]["Port"] = DBNull.Value;
+            profile.Gprs.Rows[0]["Apn"] = new string('a', 33);
 
             _port.SendProfile(2, profile);
 
-            Assert.Contains("Port", Next<DataValidatedEventArgs>().ToString());
+            Assert.Contains("Apn", Next<DataValidatedEventArgs>().ToString());
             Assert.False(Next<ProfileSentEventArgs>().Sent);
             _port.ReadProfile(2, profile);
             Assert.Equal(ProfileReceivedResult.Empty, Next<ProfileReceivedEventArgs>().Result);
