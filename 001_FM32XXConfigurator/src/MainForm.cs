@@ -423,11 +423,11 @@ namespace FM32XXConfigurator
                     // comparison is made.
                     waitProfileForCompare = true;
                     
-                    _port.ReadProfile(profileNum, _profile);
-
-                    // Snapshot of what the device returned, taken right after the read call so a
-                    // later read into _profile does not change it.
-                    profileAfterWrite = (Profile)_profile.Copy();
+                    // What the device returned, read into a profile of its own: a later read into
+                    // _profile does not change it, the pages' profile is not refilled under them,
+                    // and an empty flash does not pass for the values sent.
+                    profileAfterWrite = new Profile();
+                    _port.ReadProfile(profileNum, profileAfterWrite);
 
                     // The editor keeps working on the values that were sent, not the read-back
                     // object.
@@ -760,6 +760,25 @@ namespace FM32XXConfigurator
             else
             {
                 _delegate();
+            }
+        }
+
+        /// <summary>
+        /// After a request that got no answer: no read-back is awaited any more, and a read that
+        /// had dropped the profile from the pages brings back the previous one, as a failed read
+        /// does in _port_ProfileReceived.
+        /// </summary>
+        private void RestoreAfterFailedRequest()
+        {
+            waitProfileForCompare = false;
+            if (ConfigControlManager.Instance.GetProfile() == null)
+            {
+                RestoreProfileBackup();
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    profileInfoPanelUserControl.Profile = _profile;
+                    ConfigControlManager.Instance.SetProfile(_profile);
+                }));
             }
         }
 
@@ -1218,6 +1237,7 @@ namespace FM32XXConfigurator
             // Only the not-found case is handled here.
             if (!e.Found)
             {
+                RestoreAfterFailedRequest();
                 InvokeAfterSerialPortAction();
                 SetStatusStripText(string.Empty);
                 MethodInvoker _method = new MethodInvoker(delegate
@@ -1270,6 +1290,7 @@ namespace FM32XXConfigurator
         /// <param name="e">Event arguments.</param>
         private void _port_Timeout(object sender, EventArgs e)
         {
+            RestoreAfterFailedRequest();
             // The controls are re-enabled only after this message is dismissed.
             RtlAwareMessageBox.Show(Resources.Timeout);
             InvokeAfterSerialPortAction();
@@ -1285,6 +1306,7 @@ namespace FM32XXConfigurator
             // Events carrying no exception are ignored.
             if (e.Error != null)
             {
+                RestoreAfterFailedRequest();
                 InvokeAfterSerialPortAction();
 
                 MethodInvoker _method = new MethodInvoker(delegate
