@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using FM32XXConfigurator.Configuration.ControlsEx;
 
@@ -33,6 +34,16 @@ namespace FM32XXConfigurator.Configuration
                 // here.
                 foreach (Control control in securenumUserControl.Controls)
                 {
+                    // Mono leaves a typed number in an up-down box's text, not its Value, until
+                    // Enter is pressed; it is taken into the Value here.
+                    NumericUpDown upDown = control as NumericUpDown;
+                    decimal value;
+                    if (upDown != null
+                        && decimal.TryParse(upDown.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out value)
+                        && value >= upDown.Minimum && value <= upDown.Maximum)
+                    {
+                        upDown.Value = value;
+                    }
                     foreach (Binding binding in control.DataBindings)
                     {
                         binding.WriteValue();
@@ -59,29 +70,24 @@ namespace FM32XXConfigurator.Configuration
             base.ClearDataBindings();
             dataSendingComboBox.DataBindings.Clear();
             serverNumberTextBox.DataBindings.Clear();
-            foreach (Control control in securenumUserControl.Controls)
-            {
-                control.DataBindings.Clear();
-            }
+            // Mono runs a cleared binding again when its box's handle is made, and the secure
+            // numbers bind single rows, which a later profile load removes: the bound editor goes
+            // while its rows are there, and a new one takes its place.
+            mainGroupBox.Controls.Remove(securenumUserControl);
+            securenumUserControl.Dispose();
+            AddSecurenumUserControl();
         }
 
         private void InitializeComponent()
         {
             this.dataSendingComboBox = NewChoiceBox(enableTypes);
             this.serverNumberTextBox = new System.Windows.Forms.TextBox();
-            this.securenumUserControl = new FM32XXConfigurator.Configuration.ControlsEx.SpecificNumbersUserControl();
             this.mainGroupBox.SuspendLayout();
             this.SuspendLayout();
             this.smsTableLayoutPanel = AddRowsPanel();
             AddRow(this.smsTableLayoutPanel, "Data sending:", this.dataSendingComboBox, "dataSendingComboBox");
             AddRow(this.smsTableLayoutPanel, "Server number:", this.serverNumberTextBox, "serverNumberTextBox");
-            // 
-            // securenumUserControl
-            // 
-            this.securenumUserControl.AutoSize = true;
-            this.securenumUserControl.Location = new System.Drawing.Point(6, 90);
-            this.securenumUserControl.Name = "securenumUserControl";
-            this.mainGroupBox.Controls.Add(this.securenumUserControl);
+            AddSecurenumUserControl();
             this.mainGroupBox.Text = "SMS";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.Name = "SmsUserControl";
@@ -89,6 +95,15 @@ namespace FM32XXConfigurator.Configuration
             this.mainGroupBox.ResumeLayout(false);
             this.mainGroupBox.PerformLayout();
             this.ResumeLayout(false);
+        }
+
+        private void AddSecurenumUserControl()
+        {
+            this.securenumUserControl = new FM32XXConfigurator.Configuration.ControlsEx.SpecificNumbersUserControl();
+            this.securenumUserControl.AutoSize = true;
+            this.securenumUserControl.Location = new System.Drawing.Point(6, 125);
+            this.securenumUserControl.Name = "securenumUserControl";
+            this.mainGroupBox.Controls.Add(this.securenumUserControl);
         }
 
         static KeyValuePair<byte, string>[] enableTypes = new KeyValuePair<byte, string>[]
