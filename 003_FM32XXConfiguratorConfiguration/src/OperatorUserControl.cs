@@ -181,7 +181,7 @@ namespace FM32XXConfigurator.Configuration
             {
                 // Format and null-value errors are swallowed here because CellValidating already
                 // shows an error text. Any other exception is rethrown.
-                if (!(e.Exception is FormatException) && !(e.Exception is NoNullAllowedException))
+                if (!(e.Exception is FormatException) && !(e.Exception.InnerException is FormatException) && !(e.Exception is NoNullAllowedException))
                 {
                     e.ThrowException = true;
                 }
