@@ -155,6 +155,15 @@ namespace FM32XXConfigurator.Configuration
             return box;
         }
 
+        /// <summary>
+        /// Choices of the pages' on/off switches that the device calls enable.
+        /// </summary>
+        protected static readonly KeyValuePair<byte, string>[] enableTypes = new KeyValuePair<byte, string>[]
+        {
+            new KeyValuePair<byte, string>((byte)0, Properties.Resources.Disable),
+            new KeyValuePair<byte, string>((byte)1, Properties.Resources.Enable)
+        };
+
         private static object CurrentValue(Binding binding)
         {
             DataRowView row = binding.BindingManagerBase.Current as DataRowView;

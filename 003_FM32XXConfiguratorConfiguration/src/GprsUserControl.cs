@@ -83,12 +83,6 @@ namespace FM32XXConfigurator.Configuration
             this.ResumeLayout(false);
         }
 
-        static KeyValuePair<byte, string>[] enableTypes = new KeyValuePair<byte, string>[]
-        {
-            new KeyValuePair<byte, string>((byte)0, Properties.Resources.Disable),
-            new KeyValuePair<byte, string>((byte)1, Properties.Resources.Enable)
-        };
-
         static KeyValuePair<byte, string>[] protocolTypes = new KeyValuePair<byte, string>[]
         {
             new KeyValuePair<byte, string>((byte)0, "TCP"),

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 using FM32XXConfigurator.Configuration.ControlsEx;
@@ -105,11 +104,5 @@ namespace FM32XXConfigurator.Configuration
             this.securenumUserControl.Name = "securenumUserControl";
             this.mainGroupBox.Controls.Add(this.securenumUserControl);
         }
-
-        static KeyValuePair<byte, string>[] enableTypes = new KeyValuePair<byte, string>[]
-        {
-            new KeyValuePair<byte, string>((byte)0, Properties.Resources.Disable),
-            new KeyValuePair<byte, string>((byte)1, Properties.Resources.Enable)
-        };
     }
 }
