@@ -34,6 +34,7 @@ namespace FM32XXConfigurator.Configuration
             get { return _profile; }
             set
             {
+                SuspendBindings(this);
                 ClearDataBindings();
                 _profile = value;
                 if ((object)_profile != null)
@@ -163,6 +164,27 @@ namespace FM32XXConfigurator.Configuration
             new KeyValuePair<byte, string>((byte)0, Properties.Resources.Disable),
             new KeyValuePair<byte, string>((byte)1, Properties.Resources.Enable)
         };
+
+        /// <summary>
+        /// Mono keeps a cleared binding working on its source and its box, so changes to the
+        /// profile that was shown, or to the box under the next profile, would still reach each
+        /// other (and throw once the old list has lost its position). The bindings' sources are
+        /// made per profile, so their managers are stopped for good before the bindings go.
+        /// </summary>
+        private static void SuspendBindings(Control control)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                if (binding.BindingManagerBase != null)
+                {
+                    binding.BindingManagerBase.SuspendBinding();
+                }
+            }
+            foreach (Control child in control.Controls)
+            {
+                SuspendBindings(child);
+            }
+        }
 
         private static object CurrentValue(Binding binding)
         {

@@ -65,6 +65,36 @@ namespace FM32XXConfigurator.Tests
         }
 
         [Fact]
+        public void PageSetToAnotherProfileAfterTheShownOneChangedShowsAndEditsIt()
+        {
+            Profile profile;
+            Control page = ShowPage("SystemUserControl", out profile);
+            ComboBox range = Find<ComboBox>(page, "analogInputRangeComboBox");
+            Profile read = (Profile)profile.Copy();
+            Profile other = (Profile)profile.Copy();
+            other.Sys.Rows[0]["AnalogInputRange"] = (byte)1;
+
+            // A flash read as MainForm makes it: the pages let go of the profile, the port
+            // refills it and the pages are given it again. Then an edit, and the next refill.
+            ConfigControlManager.Instance.DropProfile();
+            profile.Clear();
+            profile.Merge(read);
+            ConfigControlManager.Instance.SetProfile(profile);
+            range.SelectedValue = (byte)1;
+            Commit();
+            ConfigControlManager.Instance.DropProfile();
+            profile.Clear();
+            profile.Merge(read);
+
+            ConfigControlManager.Instance.SetProfile(other);
+            Assert.Equal((byte)1, range.SelectedValue);
+            range.SelectedValue = (byte)0;
+            Commit();
+
+            Assert.Equal((byte)0, other.Sys.Rows[0]["AnalogInputRange"]);
+        }
+
+        [Fact]
         public void GpsPageWritesNumber()
         {
             Profile profile;
