@@ -410,8 +410,8 @@ namespace FM32XXConfigurator
                     ConfigControlManager.Instance.CommitData();
                     _profile = ConfigControlManager.Instance.GetProfile();
                     
-                    // A copy, so the values that were sent survive the read-back into _profile
-                    // below. This is the reference side of the comparison in
+                    // A copy, so the values that were sent stay as they are while the pages go on
+                    // editing theirs. This is the reference side of the comparison in
                     // _port_ProfileReceived.
                     profileBeforeWrite = (Profile)_profile.Copy();
 
@@ -428,10 +428,6 @@ namespace FM32XXConfigurator
                     // and an empty flash does not pass for the values sent.
                     profileAfterWrite = new Profile();
                     _port.ReadProfile(profileNum, profileAfterWrite);
-
-                    // The editor keeps working on the values that were sent, not the read-back
-                    // object.
-                    _profile = profileBeforeWrite;
                 }
                 else
                 {
@@ -560,6 +556,7 @@ namespace FM32XXConfigurator
                     catch (Exception ex)
                     {
                         _log.ErrorFormat("LoadProfileFromFile(). {0}", ex);
+                        RestoreProfileBackup();
                     }
                 }
                 else
@@ -1096,6 +1093,10 @@ namespace FM32XXConfigurator
         {
             if (e.Sent)
             {
+                // The editor keeps working on the values that were sent: the re-read below fills
+                // this copy and gives it to the pages. A profile that was not sent stays the
+                // pages' own.
+                _profile = profileBeforeWrite;
                 SetStatusStripText(Resources.VerificationData);
                 // One-shot timer: the 500 ms due time fires once, and Timeout.Infinite disables
                 // any repeat. A false Sent value schedules nothing.
