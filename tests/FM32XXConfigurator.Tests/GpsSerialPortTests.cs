@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.IO.Ports;
+using System.Text;
 using System.Threading;
 using FM32XXConfigurator.Common;
 using FM32XXConfigurator.Protocol;
@@ -100,6 +102,60 @@ namespace FM32XXConfigurator.Tests
 
             Assert.Equal(ProfileReceivedResult.Empty, Next<ProfileReceivedEventArgs>().Result);
             Assert.False(profile.HasData);
+        }
+
+        /// <summary>
+        /// Puts raw bytes into a flash profile of the stand-in, past the schema check that
+        /// SendProfile makes: one WRITE_PROFILE frame on a port of the test's own.
+        /// </summary>
+        private void WriteFlash(byte profileNr, byte[] data)
+        {
+            _port.Close();
+            byte[] frame = new byte[data.Length + 6];
+            frame[0] = 0x02;
+            frame[1] = 0x11;
+            frame[2] = (byte)(data.Length + 1);
+            frame[3] = (byte)((data.Length + 1) >> 8);
+            frame[4] = profileNr;
+            data.CopyTo(frame, 5);
+            for (int i = 1; i < frame.Length - 1; i++)
+            {
+                frame[frame.Length - 1] ^= frame[i];
+            }
+            using (SerialPort port = new SerialPort(Environment.GetEnvironmentVariable("FM32XX_PORT"), 115200))
+            {
+                port.ReadTimeout = 5000;
+                port.Open();
+                port.Write(frame, 0, frame.Length);
+                for (int i = 0; i < 6; i++)
+                {
+                    port.ReadByte();
+                }
+            }
+        }
+
+        [Fact]
+        public void FlashAnswerThatIsNoReadableProfileFailsAndLeavesTheProfile()
+        {
+            string xml = Encoding.UTF8.GetString(Properties.Resources.default_config);
+            string[] answers =
+            {
+                "not a profile",
+                xml.Replace("<SleepMode>0</SleepMode>", "<SleepMode>300</SleepMode>"),
+                xml.Replace("<SleepMode>0</SleepMode>", "<SleepMode>on</SleepMode>"),
+                xml.Replace("<IOId>1</IOId>", "<IOId>0</IOId>")
+            };
+
+            foreach (string answer in answers)
+            {
+                Profile profile = DefaultProfile();
+                WriteFlash(0, Encoding.UTF8.GetBytes(answer));
+
+                _port.ReadProfile(0, profile);
+
+                Assert.Equal(ProfileReceivedResult.Fail, Next<ProfileReceivedEventArgs>().Result);
+                Assert.Equal((byte)0, profile.Sys.Rows[0]["SleepMode"]);
+            }
         }
 
         [Fact]

@@ -180,8 +180,10 @@ namespace FM32XXConfigurator.Protocol
                     {
                         received = ParseProfile(answer, errors);
                     }
-                    catch (XmlException)
+                    catch (Exception ex) when (ex is XmlException || ex is FormatException
+                        || ex is OverflowException || ex is DataException)
                     {
+                        // Not XML, a value its column cannot take, or a broken key: no profile.
                     }
 
                     if (received == null || errors.Count > 0)
