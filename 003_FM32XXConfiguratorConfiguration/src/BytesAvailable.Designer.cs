@@ -26,7 +26,7 @@ namespace FM32XXConfigurator.Configuration {
                         var row = rows[0];
                         var enableResult = ((IOEnableValue)Enum.ToObject(typeof(IOEnableValue), row["Enable"]));
 
-                        if (enableResult == IOEnableValue.StateChanged) {
+                        if (enableResult == IOEnableValue.Enabled) {
                             iosAvalaible += (int)ioSize[i].Value;
                         }
                     } catch {
