@@ -342,6 +342,7 @@ namespace FM32XXConfigurator
         private void closeButton_Click(object sender, EventArgs e)
         {
             port.ParametersWritten -= new EventHandler(port_ParametersWritten);
+            port.ModemSetup -= new EventHandler(port_ModemSetup);
             port.Timeout -= new EventHandler(port_Timeout);
             port.DeviceFound -= new EventHandler<DeviceFoundEventArgs>(port_DeviceFound);
             port.Error -= new EventHandler<GpsSerialPortErrorEventArgs>(port_Error);
@@ -422,8 +423,11 @@ namespace FM32XXConfigurator
             }
 
             // Assigning Text can raise TextChanged again. Cleaned text maps to itself, so a repeat
-            // pass changes nothing.
+            // pass changes nothing. The caret moves back by the characters dropped before it,
+            // which are the ones just typed or pasted.
+            int caret = tbox.SelectionStart - (content.Length - sb.Length);
             tbox.Text = sb.ToString();
+            tbox.SelectionStart = Math.Max(0, caret);
         }
     }
 }
