@@ -81,6 +81,11 @@ namespace FM32XXConfigurator
         /// </summary>
         private bool waitProfileForCompare;
 
+        /// <summary>
+        /// Flash profile number that was sent and is read back.
+        /// </summary>
+        private int profileNumForCompare;
+
         #endregion
 
         #region Instance
@@ -422,6 +427,7 @@ namespace FM32XXConfigurator
                     // for that read takes the normal read path in _port_ProfileReceived and no
                     // comparison is made.
                     waitProfileForCompare = true;
+                    profileNumForCompare = profileNum;
                     
                     // What the device returned, read into a profile of its own: a later read into
                     // _profile does not change it, the pages' profile is not refilled under them,
@@ -556,6 +562,12 @@ namespace FM32XXConfigurator
                     catch (Exception ex)
                     {
                         _log.ErrorFormat("LoadProfileFromFile(). {0}", ex);
+                        RtlAwareMessageBox.Show(
+                            this,
+                            String.Format(CultureInfo.CurrentCulture, Resources.FileNotRecognized, Path.GetFileName(dialog.FileName)),
+                            Resources.Error,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning);
                         RestoreProfileBackup();
                     }
                 }
@@ -698,6 +710,12 @@ namespace FM32XXConfigurator
                         catch (Exception ex)
                         {
                             _log.ErrorFormat("SaveProfileToFile(). {0}", ex);
+                            RtlAwareMessageBox.Show(
+                                this,
+                                ex.Message,
+                                Resources.Error,
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -1110,13 +1128,14 @@ namespace FM32XXConfigurator
 
         /// <summary>
         /// Runs on a timer thread, which is why the Invoke variant is used to disable the controls.
-        /// It always reads flash profile 1, matching the profile number 1 used in the verification
-        /// status messages.
+        /// It reads the flash profile that was sent, the number used in the verification status
+        /// messages. The state is the one-shot timer itself, released here.
         /// </summary>
         void ReadProfileForCompare(Object state)
         {
+            ((System.Threading.Timer)state).Dispose();
             InvokeBeforeSerialPortAction();
-            _port.ReadProfile(1, _profile);
+            _port.ReadProfile(profileNumForCompare, _profile);
 
         }
 
@@ -1140,14 +1159,14 @@ namespace FM32XXConfigurator
                 if (!profileBeforeWrite.Equals_ShowsError(profileAfterWrite, ref differences))
                 {
                     SetStatusStripText(
-                   String.Format(CultureInfo.CurrentCulture, Resources.ProfileNotSavedToFlash, 1));
+                   String.Format(CultureInfo.CurrentCulture, Resources.ProfileNotSavedToFlash, profileNumForCompare));
                     MessageBox.Show("Parameter(s) haven't written:\n\n" + differences, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     
                 }
                 else
                 {
                     SetStatusStripText(
-                    String.Format(CultureInfo.CurrentCulture, Resources.ProfileSavedToFlashStatusMsg, 1));
+                    String.Format(CultureInfo.CurrentCulture, Resources.ProfileSavedToFlashStatusMsg, profileNumForCompare));
                     
                 }
                 waitProfileForCompare = false;
