@@ -237,6 +237,8 @@ namespace FM32XXConfigurator.Configuration {
             lLevelNumericUpDown.DataBindings.Clear();
             opComboBox.DataBindings.Clear();
             avgNumericUpDown.DataBindings.Clear();
+            hlevelNumericUpDown.TextChanged -= levelNumericUpDown_TextChanged;
+            lLevelNumericUpDown.TextChanged -= levelNumericUpDown_TextChanged;
         }
 
         /// <summary>
@@ -314,14 +316,17 @@ namespace FM32XXConfigurator.Configuration {
         /// <param name="count">The count.</param>
         private void ShowBytesLeft(int count) {
             // A negative count means the enabled elements exceed the budget, and the overload is
-            // shown as a positive number.
+            // shown as a positive number. A font is made only when the style changes, because this
+            // runs on every paint.
             if (count < 0) {
                 labelBytesLeft.Text = string.Format("Bytes overload: {0}", count * (-1));
-                labelBytesLeft.Font = new System.Drawing.Font(labelBytesLeft.Font, System.Drawing.FontStyle.Bold);
+                if (!labelBytesLeft.Font.Bold)
+                    labelBytesLeft.Font = new System.Drawing.Font(labelBytesLeft.Font, System.Drawing.FontStyle.Bold);
                 labelBytesLeft.Enabled = true;
             } else {
                 labelBytesLeft.Text = string.Format("Bytes available: {0}", count);
-                labelBytesLeft.Font = new System.Drawing.Font(labelBytesLeft.Font, System.Drawing.FontStyle.Regular);
+                if (labelBytesLeft.Font.Style != System.Drawing.FontStyle.Regular)
+                    labelBytesLeft.Font = new System.Drawing.Font(labelBytesLeft.Font, System.Drawing.FontStyle.Regular);
                 labelBytesLeft.Enabled = false;
             }
         }
