@@ -324,8 +324,17 @@ namespace FM32XXConfigurator
                     // Pending edits in the focused control are committed first. Without this, the
                     // value still being typed would not reach the file.
                     this.paramsBindingSrc.EndEdit();
-                    manipulator.WriteFile(this.paramsBindingSrc.DataSource as GlobalParameters, fileDialog.FileName);
-                    this.infoToolStripStatusLabel.Text = Resources.ParametersSaved;
+                    try
+                    {
+                        manipulator.WriteFile(this.paramsBindingSrc.DataSource as GlobalParameters, fileDialog.FileName);
+                        this.infoToolStripStatusLabel.Text = Resources.ParametersSaved;
+                    }
+                    catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+                    {
+                        // A file that cannot be written is reported in the status strip, as port
+                        // errors are.
+                        this.infoToolStripStatusLabel.Text = ex.Message;
+                    }
                 }
             }
         }
