@@ -656,8 +656,8 @@ namespace FM32XXConfigurator
             catch (Exception ex)
             {
                 _log.ErrorFormat("LoadDefaultProfile(). {0}", ex);
-                // An ArgumentException is reported as a missing file. Other exceptions are only
-                // logged. Both paths restore the backup.
+                // An ArgumentException is reported as a missing file, any other exception as a
+                // file that is not a profile. Both paths restore the backup.
                 if (ex is ArgumentException)
                 {
                     string str = String.Format(
@@ -667,6 +667,14 @@ namespace FM32XXConfigurator
                     RtlAwareMessageBox.Show(this,
                             str,
                             Resources.NoData,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning);
+                }
+                else
+                {
+                    RtlAwareMessageBox.Show(this,
+                            String.Format(CultureInfo.CurrentCulture, Resources.FileNotRecognized, "default.xml"),
+                            Resources.Error,
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
                 }
