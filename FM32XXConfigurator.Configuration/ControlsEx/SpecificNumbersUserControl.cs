@@ -8,7 +8,7 @@ using System.Windows.Forms.Design;
 
 namespace FM32XXConfigurator.Configuration.ControlsEx
 {
-    [Designer(typeof(_Designer))]
+    [Designer(typeof(SpecificNumbersUserControlDesigner))]
     public class SpecificNumbersUserControl : TableLayoutPanel
     {
         BindingSource _source;
@@ -26,23 +26,23 @@ namespace FM32XXConfigurator.Configuration.ControlsEx
 
             for (int i = 0; i < 5; ++i)
             {
-                var l1 = new Label();
-                l1.Text = String.Format("{0}.", i + 1);
-                l1.AutoSize = true;
+                var indexLabel = new Label();
+                indexLabel.Text = String.Format("{0}.", i + 1);
+                indexLabel.AutoSize = true;
                 
 
-                var l2 = new Label();
-                l2.Text = Properties.Resources.Min;
-                l2.AutoSize = true;
+                var minLabel = new Label();
+                minLabel.Text = Properties.Resources.Min;
+                minLabel.AutoSize = true;
                 
 
-                var n1 = new NumericUpDown();
-                n1.Minimum = 0;
+                var minNumericUpDown = new NumericUpDown();
+                minNumericUpDown.Minimum = 0;
                 // Capped one below ushort.MaxValue, so both bounds always fit in an unsigned
                 // 16-bit value.
-                n1.Maximum = ushort.MaxValue - 1;
-                n1.Width = 60;
-                n1.Validated += delegate(object sender, EventArgs e)
+                minNumericUpDown.Maximum = ushort.MaxValue - 1;
+                minNumericUpDown.Width = 60;
+                minNumericUpDown.Validated += delegate(object sender, EventArgs e)
                 {
                     // An emptied box shows no text but keeps its old Value; forcing zero keeps the
                     // display and the bound value in step.
@@ -52,16 +52,16 @@ namespace FM32XXConfigurator.Configuration.ControlsEx
                     }
                 };
                 
-                var l3 = new Label();
-                l3.Text = Properties.Resources.Max;
-                l3.AutoSize = true;
+                var maxLabel = new Label();
+                maxLabel.Text = Properties.Resources.Max;
+                maxLabel.AutoSize = true;
                 
 
-                var n2 = new NumericUpDown();
-                n2.Minimum = 0;
-                n2.Maximum = ushort.MaxValue - 1;
-                n2.Width = 60;
-                n2.Validated += delegate(object sender, EventArgs e)
+                var maxNumericUpDown = new NumericUpDown();
+                maxNumericUpDown.Minimum = 0;
+                maxNumericUpDown.Maximum = ushort.MaxValue - 1;
+                maxNumericUpDown.Width = 60;
+                maxNumericUpDown.Validated += delegate(object sender, EventArgs e)
                 {
                     if (string.IsNullOrEmpty(((NumericUpDown)sender).Text))
                     {
@@ -70,23 +70,23 @@ namespace FM32XXConfigurator.Configuration.ControlsEx
                     }
                 };
 
-                var l4 = new Label();
-                l4.Text = Properties.Resources.Number;
-                l4.AutoSize = true;
+                var numberLabel = new Label();
+                numberLabel.Text = Properties.Resources.Number;
+                numberLabel.AutoSize = true;
 
-                var tb = new TextBox();
+                var numberTextBox = new TextBox();
                 // Runs on every change, including the reset made by CleanupContent itself; the
                 // second pass finds nothing to strip, so it settles.
-                tb.TextChanged += delegate(object sender, EventArgs e) { CleanupContent((TextBox)sender); };
+                numberTextBox.TextChanged += delegate(object sender, EventArgs e) { CleanupContent((TextBox)sender); };
                 
 
-                this.Controls.Add(l1, 0, i);
-                this.Controls.Add(l2, 1, i);
-                this.Controls.Add(n1, 2, i);
-                this.Controls.Add(l3, 3, i);
-                this.Controls.Add(n2, 4, i);
-                this.Controls.Add(l4, 5, i);
-                this.Controls.Add(tb, 6, i);
+                this.Controls.Add(indexLabel, 0, i);
+                this.Controls.Add(minLabel, 1, i);
+                this.Controls.Add(minNumericUpDown, 2, i);
+                this.Controls.Add(maxLabel, 3, i);
+                this.Controls.Add(maxNumericUpDown, 4, i);
+                this.Controls.Add(numberLabel, 5, i);
+                this.Controls.Add(numberTextBox, 6, i);
             }
 
             this.ResumeLayout(true);

@@ -8,7 +8,7 @@ namespace FM32XXConfigurator.Configuration.ControlsEx
     /// Design-time setup for a freshly dropped panel: seven columns by five rows, matching the grid
     /// the control's constructor fills.
     /// </summary>
-    class _Designer : ControlDesigner
+    class SpecificNumbersUserControlDesigner : ControlDesigner
     {
         public override void InitializeNewComponent(IDictionary defaultValues)
         {
