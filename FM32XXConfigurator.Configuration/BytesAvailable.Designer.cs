@@ -15,19 +15,18 @@ namespace FM32XXConfigurator.Configuration {
         }
 
         private void CalcBytesAvailable(System.Windows.Forms.ComboBox cb) {
-            int b = 64;
-            int h = 33;
+            int maxSizeIOElements = 64;
+            int prefixSizeIOElements = 33;
             var bindSourceIO = new System.Windows.Forms.BindingSource(_profile.IO, String.Empty);
-            int iosAvalaible = 0;
+            int currentSizeIOElements = 0;
             if (bindSourceIO != null) {
                 for (int i = 0; i < ioTypes.Length; ++i) {
                     try {
-                        var rows = ((DataTable)(_profile.IO)).Select("IOId=" + ioTypes[i].Key);
-                        var row = rows[0];
+                        var row = _profile.IO.Select("IOId=" + ioTypes[i].Key)[0];
                         var enableResult = ((IOEnableValue)Enum.ToObject(typeof(IOEnableValue), row["Enable"]));
 
                         if (enableResult == IOEnableValue.Enabled) {
-                            iosAvalaible += (int)ioSize[i].Value;
+                            currentSizeIOElements += ioSize[i].Value;
                         }
                     } catch {
                     }
@@ -37,7 +36,7 @@ namespace FM32XXConfigurator.Configuration {
             int eventualRecordsSizet = CountEventualRecords();
 
 
-            var bytesAvailable = (int)(b - iosAvalaible - h - eventualRecordsSizet);
+            var bytesAvailable = maxSizeIOElements - currentSizeIOElements - prefixSizeIOElements - eventualRecordsSizet;
 
             if (bytesAvailable < 0) {
                 System.Windows.Forms.MessageBox.Show(Properties.Resources.NotEnoughSpace);
@@ -51,10 +50,10 @@ namespace FM32XXConfigurator.Configuration {
             int bytes;
             for (int _frameId = 1; _frameId <= 5; ++_frameId) {
 
-                row = ((DataTable)_profile.GeofenceFrame_Hlp).Select("FrameId=" + _frameId)[0];
+                row = _profile.GeofenceFrame_Hlp.Select("FrameId=" + _frameId)[0];
 
-                int temp = Convert.ToInt16(row["EnterEvent"].ToString()) + Convert.ToInt16(row["ExitEvent"].ToString());
-                bytes = temp > 0 ? 2 : temp;
+                int eventCount = Convert.ToInt16(row["EnterEvent"].ToString()) + Convert.ToInt16(row["ExitEvent"].ToString());
+                bytes = eventCount > 0 ? 2 : eventCount;
                 _eventualBytes += bytes;
             }
 

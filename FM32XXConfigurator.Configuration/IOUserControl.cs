@@ -398,7 +398,7 @@ namespace FM32XXConfigurator.Configuration {
 
             // Operand value 2 with a priority from 4 to 7 is flagged. Clear removes the error from
             // every control of this provider.
-            if (operand == 0x02 && swInRange) {
+            if (operand == (int)IOOperand.OnBoth && swInRange) {
                 operandErrorProvider.SetError(opComboBox, Properties.Resources.OperandErrorWhenSW2X);
             } else {
                 operandErrorProvider.Clear();
@@ -415,11 +415,11 @@ namespace FM32XXConfigurator.Configuration {
             // Check if value emply or not converable
             if (!string.IsNullOrEmpty(numericUpDown.Text)) {
                 // Check if value is converable towards numericUpDown.Maximum && numericUpDown.Minimum
-                decimal value1, value2;
-                if (decimal.TryParse(hlevelNumericUpDown.Text, out value1) && decimal.TryParse(lLevelNumericUpDown.Text, out value2)) {
+                decimal highLevel, lowLevel;
+                if (decimal.TryParse(hlevelNumericUpDown.Text, out highLevel) && decimal.TryParse(lLevelNumericUpDown.Text, out lowLevel)) {
 
                     // Equal levels pass; only high below low is an error.
-                    if (value1 < value2) {
+                    if (highLevel < lowLevel) {
                         // Show error
                         levelErrorProvider.Clear();
                         levelErrorProvider.SetError(numericUpDown, Properties.Resources.HighLevelLowLevelWarning);
@@ -450,10 +450,10 @@ namespace FM32XXConfigurator.Configuration {
             // Check if value emply or not converable
             if (!string.IsNullOrEmpty(numericUpDown.Text)) {
                 // Check if value is converable towards numericUpDown.Maximum && numericUpDown.Minimum
-                decimal value1, value2;
-                if (decimal.TryParse(hlevelNumericUpDown.Text, out value1) && decimal.TryParse(lLevelNumericUpDown.Text, out value2)) {
+                decimal highLevel, lowLevel;
+                if (decimal.TryParse(hlevelNumericUpDown.Text, out highLevel) && decimal.TryParse(lLevelNumericUpDown.Text, out lowLevel)) {
 
-                    if (value1 < value2) {
+                    if (highLevel < lowLevel) {
                         // Show error
                         levelErrorProvider.SetError(numericUpDown, Properties.Resources.HighLevelLowLevelWarning);
                         e.Cancel = true;
