@@ -127,8 +127,7 @@ namespace FM32XXConfigurator.Configuration
 		{
 			// Hashtable returns null for a missing key, so an unknown name yields null rather than
 			// an exception.
-			Control ctrl = _configControlsTable[qName] as Control;
-			return ctrl;
+			return _configControlsTable[qName] as Control;
 		}
 
 		/// <summary>

@@ -37,7 +37,7 @@ namespace FM32XXConfigurator.Configuration
                 SuspendBindings(this);
                 ClearDataBindings();
                 _profile = value;
-                if ((object)_profile != null)
+                if (_profile != null)
                 {
                     SetDataBindings();
                 }

@@ -203,8 +203,7 @@ namespace FM32XXConfigurator.Configuration
                     val += (byte)(Convert.ToByte(row["EnterEvent"]) << 4);
                     val += (byte)(Convert.ToByte(row["ExitEvent"]) << 5);
 
-                    short frameId = 0;
-                    frameId = Convert.ToInt16(row["FrameId"]);
+                    short frameId = Convert.ToInt16(row["FrameId"]);
                     // Throws if no Frame row has this FrameId, so every helper row needs a
                     // matching frame row.
                     _profile.Frame.Select("FrameId = " + frameId)[0]["FrameType"] = val;                  
@@ -406,7 +405,7 @@ namespace FM32XXConfigurator.Configuration
             // at 0 and Enable at 1.
             if (((ComboBox)sender).SelectedIndex == (int)EventPolicyType.Enable)
             {
-                BytesAvailable ba = new BytesAvailable(_profile, 0, (ComboBox)sender);
+                new BytesAvailable(_profile, 0, (ComboBox)sender);
             }
         }
 
@@ -414,7 +413,7 @@ namespace FM32XXConfigurator.Configuration
         {
             if (((ComboBox)sender).SelectedIndex == (int)EventPolicyType.Enable)
             {
-                BytesAvailable ba = new BytesAvailable(_profile, 0, (ComboBox)sender);
+                new BytesAvailable(_profile, 0, (ComboBox)sender);
             }
         }
 
@@ -443,8 +442,8 @@ namespace FM32XXConfigurator.Configuration
         /// </summary>
         static KeyValuePair<byte, string>[] eventPolicyTypes = new KeyValuePair<byte, string>[] 
         {
-            new KeyValuePair<byte, string>((byte)0, FM32XXConfigurator.Configuration.Properties.Resources.Disable),
-            new KeyValuePair<byte, string>((byte)1, FM32XXConfigurator.Configuration.Properties.Resources.Enable)
+            new KeyValuePair<byte, string>((byte)EventPolicyType.Disable, FM32XXConfigurator.Configuration.Properties.Resources.Disable),
+            new KeyValuePair<byte, string>((byte)EventPolicyType.Enable, FM32XXConfigurator.Configuration.Properties.Resources.Enable)
         };
         #endregion Static data
     }

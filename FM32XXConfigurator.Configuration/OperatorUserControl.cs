@@ -61,7 +61,7 @@ namespace FM32XXConfigurator.Configuration
             smsWeekTimeUserControl.EndEdit();
 
             // EndEdit can run when no profile is loaded. The schedule is then left unsaved.
-            if ((object)_profile != null)
+            if (_profile != null)
             {
                 // WeekTime2Bytes puts the week-day mask byte at index 0 and one byte per
                 // SendDayTime row after it. So the array must hold at least SendDayTime.Count + 1
@@ -100,7 +100,6 @@ namespace FM32XXConfigurator.Configuration
 
             opDataGridView.DataSource = _opCodeBindingSource;
 
-            WeekTime weekTime;
             byte sendWeekDay;
             byte[] sendDayTime = new byte[_profile.SendDayTime.Count];
             byte smsWeekDay;
@@ -119,10 +118,8 @@ namespace FM32XXConfigurator.Configuration
                 smsDayTime[i] = (byte)_profile.SmsDayTime.Rows[i]["SmsDTime"];
             }
 
-            weekTime = WeeklyParamsConverter.Bytes2WeekTime(sendWeekDay, sendDayTime);
-            sendWeekTimeUserControl.WeekTime = weekTime;
-            weekTime = WeeklyParamsConverter.Bytes2WeekTime(smsWeekDay, smsDayTime);
-            smsWeekTimeUserControl.WeekTime = weekTime;
+            sendWeekTimeUserControl.WeekTime = WeeklyParamsConverter.Bytes2WeekTime(sendWeekDay, sendDayTime);
+            smsWeekTimeUserControl.WeekTime = WeeklyParamsConverter.Bytes2WeekTime(smsWeekDay, smsDayTime);
         }
 
         protected override void ClearDataBindings()

@@ -109,7 +109,7 @@ namespace FM32XXConfigurator.Configuration
         private void ShowSource()
         {
             string text = "none";
-            if ((object)_profile != null)
+            if (_profile != null)
             {
                 switch (_source)
                 {
