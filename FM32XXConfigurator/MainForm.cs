@@ -130,10 +130,9 @@ namespace FM32XXConfigurator
             StartPosition = FormStartPosition.Manual;
             Location = Settings.Default.MainFormLocation;
 
-            System.Drawing.Rectangle rectMonitor = SystemInformation.WorkingArea;
             // Working areas 1024 pixels wide or narrower start maximized. Wider ones keep the
             // saved size and location.
-            WindowState = rectMonitor.Width <= 1024
+            WindowState = SystemInformation.WorkingArea.Width <= 1024
             ? FormWindowState.Maximized : FormWindowState.Normal;
             
 
@@ -730,13 +729,12 @@ namespace FM32XXConfigurator
             }
             else
             {
-                // MessageBoxIcon.Hand is the same icon value as Error.
                 RtlAwareMessageBox.Show(
                     this,
                     Resources.ProfileNotLoaded,
                     Resources.NoData,
                     MessageBoxButtons.OK,
-                    MessageBoxIcon.Hand);
+                    MessageBoxIcon.Error);
             }
         }
 
@@ -1126,9 +1124,8 @@ namespace FM32XXConfigurator
                 SetStatusStripText(Resources.VerificationData);
                 // One-shot timer: the 500 ms due time fires once, and Timeout.Infinite disables
                 // any repeat. A false Sent value schedules nothing.
-                TimerCallback timer = new TimerCallback(ReadProfileForCompare);
-                System.Threading.Timer t = new System.Threading.Timer(timer);
-                t.Change(500, Timeout.Infinite);
+                System.Threading.Timer timer = new System.Threading.Timer(new TimerCallback(ReadProfileForCompare));
+                timer.Change(500, Timeout.Infinite);
 
 
             }
@@ -1231,7 +1228,7 @@ namespace FM32XXConfigurator
                 this.Invoke(_delegate);
             }
 
-            MethodInvoker _delegate1 = new MethodInvoker(delegate
+            MethodInvoker _bindProfile = new MethodInvoker(delegate
             {
                 // Binds whatever _profile now holds: the data just read, or the restored backup
                 // after a failure.
@@ -1243,11 +1240,11 @@ namespace FM32XXConfigurator
             {
                 // BeginInvoke only queues the rebind. It can therefore run after the status text
                 // and control re-enable below.
-                this.BeginInvoke(_delegate1);
+                this.BeginInvoke(_bindProfile);
             }
             else
             {
-                _delegate1();
+                _bindProfile();
             }
             
             SetStatusStripText(str);
@@ -1458,10 +1455,9 @@ namespace FM32XXConfigurator
             MethodInvoker _method = new MethodInvoker(delegate
             {
 
-                Version codeVersion = e.CodeVersion;
                 // Sets the modem version text only. It leaves the busy state and status strip
                 // unchanged.
-                profileInfoPanelUserControl.SetModemVesion(codeVersion.ToString());
+                profileInfoPanelUserControl.SetModemVesion(e.CodeVersion.ToString());
             });
 
             if (this.InvokeRequired)
