@@ -100,9 +100,7 @@ namespace FM32XXConfigurator.Common
 		{
 			get
 			{
-				String schemaFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Profile.xsd");
-
-				return schemaFile;
+				return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Profile.xsd");
 			}
 		}
 

@@ -95,8 +95,7 @@ namespace FM32XXConfigurator.Common
             {
                 byte[] weekbyte = new byte[1];
                 _weekDaysBits.CopyTo(weekbyte, 0);
-                BitArray bitArr = new BitArray(weekbyte);
-                return bitArr; 
+                return new BitArray(weekbyte);
             }
         }
 
@@ -129,8 +128,7 @@ namespace FM32XXConfigurator.Common
                 // slots off.
                 for (int i = 0; i < _timeDataTable.Rows.Count; i++)
                 {
-                    bool value = (bool)_timeDataTable.Rows[i]["Bit"];
-                    tb.Set(i, value);
+                    tb.Set(i, (bool)_timeDataTable.Rows[i]["Bit"]);
                 }
 
                 byte[] bytes = new byte[18];
