@@ -130,7 +130,11 @@ namespace FM32XXConfigurator.Configuration.ControlsEx
                 if (Array.IndexOf<char>(PHONE_NUMBER_SYMBOLS, text[i]) != -1)
                     sb.Append(text[i]);
             }
+            // The caret moves back by the characters dropped, which are the ones just typed or
+            // pasted.
+            int caret = tbox.SelectionStart - (text.Length - sb.Length);
             tbox.Text = sb.ToString();
+            tbox.SelectionStart = Math.Max(0, caret);
         }
 
     }
